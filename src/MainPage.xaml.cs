@@ -6,11 +6,11 @@ using System.Runtime.InteropServices.WindowsRuntime;
 using System.Threading.Tasks;
 using Windows.Foundation;
 using Windows.UI.Popups;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Controls.Primitives;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Navigation;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Navigation;
 
 namespace OpenRPOSMetro
 {
@@ -211,6 +211,7 @@ namespace OpenRPOSMetro
             IUICommand NoCommand = new UICommand("No");
             showDialog.Commands.Add(YesCommand);
             showDialog.Commands.Add(NoCommand);
+            WinRT.Interop.InitializeWithWindow.Initialize(showDialog, WinRT.Interop.WindowNative.GetWindowHandle(Window.Current));
             if (await showDialog.ShowAsync() == YesCommand)
             {
                 Frame rootFrame = Window.Current.Content as Frame;
@@ -310,6 +311,7 @@ namespace OpenRPOSMetro
 
             dialogPopup = new Popup();
             dialogPopup.Child = dialog;
+            dialogPopup.XamlRoot = this.XamlRoot;
             dialogPopup.IsOpen = true;
         }
 
@@ -388,7 +390,7 @@ namespace OpenRPOSMetro
             }
         }
 
-        private void lvCurrentOrder_SelectionChanged(object sender, Windows.UI.Xaml.Controls.SelectionChangedEventArgs e)
+        private void lvCurrentOrder_SelectionChanged(object sender, Microsoft.UI.Xaml.Controls.SelectionChangedEventArgs e)
         {
             // Allow deletion when only something is selected
             if (lvCurrentOrder.SelectedItems.Count > 0)
@@ -429,6 +431,7 @@ namespace OpenRPOSMetro
             IUICommand RetryButton = new UICommand("Try Again");
             showDialog.Commands.Add(RetryButton);
             showDialog.Commands.Add(new UICommand("Close"));
+            WinRT.Interop.InitializeWithWindow.Initialize(showDialog, WinRT.Interop.WindowNative.GetWindowHandle(Window.Current));
             return ((await showDialog.ShowAsync()) == RetryButton);
         }
 
@@ -486,6 +489,7 @@ namespace OpenRPOSMetro
 
             dialogPopup = new Popup();
             dialogPopup.Child = waitpage;
+            dialogPopup.XamlRoot = this.XamlRoot;
             dialogPopup.IsOpen = true;
 
             int iRetVal, iOrderDetailID = 0;
@@ -826,7 +830,7 @@ namespace OpenRPOSMetro
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tbTable_TextChanged(object sender, Windows.UI.Xaml.Controls.TextChangedEventArgs e)
+        private void tbTable_TextChanged(object sender, Microsoft.UI.Xaml.Controls.TextChangedEventArgs e)
         {
             // Any change to the table number, including the resets done in code, marks the order
             // as needing another send.
@@ -875,6 +879,7 @@ namespace OpenRPOSMetro
 
                     dialogPopup = new Popup();
                     dialogPopup.Child = waitpage;
+                    dialogPopup.XamlRoot = this.XamlRoot;
                     dialogPopup.IsOpen = true;
 
                     btnClose.IsEnabled = false;
