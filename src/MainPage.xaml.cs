@@ -398,7 +398,7 @@ namespace OpenRPOSMetro
                 btnDelete.IsEnabled = true;
 
                 // Modifiers and options can't be deleted seperately. Line items only.
-                foreach(OrderData od in lvCurrentOrder.SelectedItems)
+                foreach(OrderData od in lvCurrentOrder.SelectedItems.ToList())
                 {
                     // Exclusive (radio) options are dropped from the selection because they can
                     // only go with their line item.

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Xunit;
 
@@ -25,6 +26,11 @@ namespace OpenRPOSMetro.Tests
         readonly int port;
         readonly string database = Path.Combine(Path.GetTempPath(), "posservice-" + Guid.NewGuid() + ".db");
         Process service;
+
+        /// <summary>
+        /// The page the window showed once the program had started
+        /// </summary>
+        public Type StartPage;
 
         public AppFixture()
         {
@@ -45,7 +51,8 @@ namespace OpenRPOSMetro.Tests
                 if (started.Elapsed > TimeSpan.FromSeconds(60)) throw new TimeoutException("The program did not start");
                 Thread.Sleep(200);
             }
-            Ui.Until(() => Window.Current.Content is Frame, "the Login page").Wait();
+            Ui.Until(() => Window.Current.Content is Frame, "the first page").Wait();
+            StartPage = Ui.Run(() => Ui.Page.GetType()).Result;
         }
 
         public void StartService()
@@ -139,6 +146,54 @@ namespace OpenRPOSMetro.Tests
         public static Button PopupButton(string content)
         {
             return InPopups().OfType<Button>().FirstOrDefault(b => content.Equals(b.Content as string));
+        }
+
+        /// <summary>
+        /// Presses a category's nav button, then its item's button on MainPage
+        /// </summary>
+        public static Task AddItem(string category, string item)
+        {
+            return Run(() =>
+            {
+                Button nav = Find<Grid>("grdNav").Children.OfType<Button>().First(b => (string)b.Content == category);
+                if (nav.IsEnabled) Press(nav);
+                Grid items = (Grid)Find<Grid>("grdMenu").Children[0];
+                Press(items.Children.OfType<Button>().First(b => ((TextBlock)b.Content).Text == item));
+            });
+        }
+
+        /// <summary>
+        /// Checks the named options in the open option dialog and presses its OK button
+        /// </summary>
+        public static Task Choose(params string[] options)
+        {
+            return Run(() =>
+            {
+                OptionDialog dialog = InPopups().OfType<OptionDialog>().Single();
+                foreach (ToggleButton option in dialog.innerDialog.Children.OfType<ToggleButton>())
+                    if (options.Contains((string)option.Content)) option.IsChecked = true;
+                Press((Button)dialog.FindName("btnOK"));
+            });
+        }
+
+        /// <summary>
+        /// A price as the program shows it, in the culture the program runs in
+        /// </summary>
+        public static string N(decimal price) => price.ToString("N");
+
+        public static Task<List<string>> OrderLines()
+        {
+            return Run(() => Find<ListView>("lvCurrentOrder").Items.Cast<OrderData>().Select(o => o.MenuItemName + "|" + o.DisplayPrice).ToList());
+        }
+
+        /// <summary>
+        /// Presses a MainPage button whose handler calls the service, and waits until its wait
+        /// page and any following call are done
+        /// </summary>
+        public static async Task PressAndWait(string button)
+        {
+            await Run(() => Press(Find<Button>(button)));
+            await Until(() => InPopups().Count == 0, button + " to finish");
         }
 
         public static async Task SignIn(string username, string password)

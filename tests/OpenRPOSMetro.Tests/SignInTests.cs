@@ -1,5 +1,9 @@
+using System;
+using System.Reflection;
 using System.Threading.Tasks;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Input;
+using Windows.System;
 using Xunit;
 
 namespace OpenRPOSMetro.Tests
@@ -17,7 +21,7 @@ namespace OpenRPOSMetro.Tests
         [Fact]
         public async Task StartShowsLoginAndSignInWithoutServiceFails()
         {
-            Assert.IsType<Login>(await Ui.Run(() => Ui.Page));
+            Assert.Equal(typeof(Login), app.StartPage);
             app.StopService();
             try
             {
@@ -28,6 +32,41 @@ namespace OpenRPOSMetro.Tests
             {
                 app.StartService();
             }
+        }
+
+        [Fact]
+        public async Task SignInOpensMainPageAndLoadsTheMenuOnce()
+        {
+            await Ui.SignIn("alice", "alice1");
+            Assert.IsType<MainPage>(await Ui.Run(() => Ui.Page));
+            Assert.True(Globals.initialized);
+            object menu = Globals.MenuItemRecords;
+
+            // Enter in the password box signs in as the button does
+            await Ui.Run(() =>
+            {
+                ((Frame)Microsoft.UI.Xaml.Window.Current.Content).Navigate(typeof(Login));
+                Login login = (Login)Ui.Page;
+                Ui.Find<TextBox>("tbUsername").Text = "bob";
+                PasswordBox password = Ui.Find<PasswordBox>("pbPassword");
+                password.Password = "bob2";
+                KeyRoutedEventArgs enter = (KeyRoutedEventArgs)Activator.CreateInstance(typeof(KeyRoutedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                    new object[] { password, VirtualKey.Enter, VirtualKeyModifiers.None, null, null }, null);
+                typeof(Login).GetMethod("pbPassword_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { password, enter });
+            });
+            await Ui.Until(() => Ui.Page is MainPage, "MainPage");
+            Assert.Equal("Bob", Globals.currentLogin.col_DisplayName);
+            Assert.Same(menu, Globals.MenuItemRecords);
+        }
+
+        [Fact]
+        public async Task FailedSignInShowsTheErrorAndEnablesTheControlsAgain()
+        {
+            await Ui.SignIn("alice", "wrong");
+            Assert.IsType<Login>(await Ui.Run(() => Ui.Page));
+            Assert.Equal("Error: Unable to login", await Ui.Run(() => Ui.Find<TextBlock>("tblkErrorMessage").Text));
+            Assert.True(await Ui.Run(() => Ui.Find<TextBox>("tbUsername").IsEnabled && Ui.Find<PasswordBox>("pbPassword").IsEnabled
+                && Ui.Find<Button>("btnLogin").IsEnabled && Ui.Find<TextBlock>("tblkUsername").Opacity == 1));
         }
     }
 }
