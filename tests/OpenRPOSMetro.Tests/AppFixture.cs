@@ -188,24 +188,31 @@ namespace OpenRPOSMetro.Tests
 
         /// <summary>
         /// Presses a MainPage button whose handler calls the service, and waits until its wait
-        /// page and any following call are done
+        /// page and any following call are done; tells whether the wait page showed
         /// </summary>
-        public static async Task PressAndWait(string button)
+        public static async Task<bool> PressAndWait(string button)
         {
-            await Run(() => Press(Find<Button>(button)));
+            bool waitPage = await Run(() => { Press(Find<Button>(button)); return InPopups().OfType<WaitPage>().Any(); });
             await Until(() => InPopups().Count == 0, button + " to finish");
+            return waitPage;
         }
 
+        /// <summary>
+        /// Signs in from a new Login page; on success waits until MainPage has loaded its open
+        /// orders, which it stores in Globals.OrderSummaryRecords
+        /// </summary>
         public static async Task SignIn(string username, string password)
         {
+            object openOrders = null;
             await Run(() =>
             {
+                openOrders = Globals.OrderSummaryRecords;
                 ((Frame)Window.Current.Content).Navigate(typeof(Login));
                 Find<TextBox>("tbUsername").Text = username;
                 Find<PasswordBox>("pbPassword").Password = password;
                 Press(Find<Button>("btnLogin"));
             });
-            await Until(() => Page is MainPage || Find<TextBlock>("tblkErrorMessage").Text != "", "the sign-in to end");
+            await Until(() => Page is MainPage ? Globals.OrderSummaryRecords != openOrders : Find<TextBlock>("tblkErrorMessage").Text != "", "the sign-in to end");
         }
     }
 }

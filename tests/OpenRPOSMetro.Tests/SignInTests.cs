@@ -22,6 +22,8 @@ namespace OpenRPOSMetro.Tests
         public async Task StartShowsLoginAndSignInWithoutServiceFails()
         {
             Assert.Equal(typeof(Login), app.StartPage);
+            // A sign-in first lets the calls of earlier tests end before the service stops
+            await Ui.SignIn("alice", "alice1");
             app.StopService();
             try
             {
