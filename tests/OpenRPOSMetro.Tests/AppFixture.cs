@@ -199,9 +199,10 @@ namespace OpenRPOSMetro.Tests
 
         /// <summary>
         /// Signs in from a new Login page; on success waits until MainPage has loaded its open
-        /// orders, which it stores in Globals.OrderSummaryRecords
+        /// orders, which it stores in Globals.OrderSummaryRecords. Submits with the Login button
+        /// unless another way is given.
         /// </summary>
-        public static async Task SignIn(string username, string password)
+        public static async Task SignIn(string username, string password, Action<Login> submit = null)
         {
             object openOrders = null;
             await Run(() =>
@@ -210,7 +211,8 @@ namespace OpenRPOSMetro.Tests
                 ((Frame)Window.Current.Content).Navigate(typeof(Login));
                 Find<TextBox>("tbUsername").Text = username;
                 Find<PasswordBox>("pbPassword").Password = password;
-                Press(Find<Button>("btnLogin"));
+                if (submit == null) Press(Find<Button>("btnLogin"));
+                else submit((Login)Page);
             });
             await Until(() => Page is MainPage ? Globals.OrderSummaryRecords != openOrders : Find<TextBlock>("tblkErrorMessage").Text != "", "the sign-in to end");
         }

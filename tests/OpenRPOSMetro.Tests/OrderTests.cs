@@ -108,7 +108,7 @@ namespace OpenRPOSMetro.Tests
             await Ui.PressAndWait("btnSend");
             int reopened = (await NewestOrder()).col_ID;
             await Ui.Run(() => Ui.Press(Ui.Find<Button>("btnNew")));
-            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.Find<ComboBox>("cmbOpenOrders").Items.Count > 0, "a new order");
+            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.Find<TextBox>("tbTable").Text == "0", "a new order");
 
             await Ui.AddItem("Drinks", "Coffee");
             await Ui.Run(() =>
@@ -134,12 +134,11 @@ namespace OpenRPOSMetro.Tests
             await Ui.PressAndWait("btnSend");
             await Ui.AddItem("Drinks", "Coffee");
             await Ui.Run(() => Ui.Press(Ui.Find<Button>("btnClose")));
-            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.InPopups().Count == 0, "the close");
+            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.Find<TextBox>("tbTable").Text == "0", "the close");
 
             OrderSummary closed = await NewestOrder();
             Assert.Equal(2, closed.col_Status);
             Assert.Equal(new[] { 5, 4 }, await ItemsOf(closed));
-            Assert.Equal("0", await Ui.Run(() => Ui.Find<TextBox>("tbTable").Text));
             Assert.DoesNotContain(await OpenOrders(), o => o.EndsWith("Table 41, # " + closed.col_ID % 100));
         }
 

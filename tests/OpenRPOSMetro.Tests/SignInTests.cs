@@ -45,18 +45,14 @@ namespace OpenRPOSMetro.Tests
             object menu = Globals.MenuItemRecords;
 
             // Enter in the password box signs in as the button does
-            await Ui.Run(() =>
+            await Ui.SignIn("bob", "bob2", login =>
             {
-                ((Frame)Microsoft.UI.Xaml.Window.Current.Content).Navigate(typeof(Login));
-                Login login = (Login)Ui.Page;
-                Ui.Find<TextBox>("tbUsername").Text = "bob";
                 PasswordBox password = Ui.Find<PasswordBox>("pbPassword");
-                password.Password = "bob2";
                 KeyRoutedEventArgs enter = (KeyRoutedEventArgs)Activator.CreateInstance(typeof(KeyRoutedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null,
                     new object[] { password, VirtualKey.Enter, VirtualKeyModifiers.None, null, null }, null);
                 typeof(Login).GetMethod("pbPassword_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { password, enter });
             });
-            await Ui.Until(() => Ui.Page is MainPage, "MainPage");
+            Assert.IsType<MainPage>(await Ui.Run(() => Ui.Page));
             Assert.Equal("Bob", Globals.currentLogin.col_DisplayName);
             Assert.Same(menu, Globals.MenuItemRecords);
         }
