@@ -105,11 +105,12 @@ namespace PosService
             if (op == "UpdateOrderSummaryObject")
             {
                 OrderSummary summary = Read<OrderSummary>(call, "OrderSummaryObject");
-                return Update(summary, summary.col_ID);
+                return Update(summary);
             }
             if (op == "SendOrder") return SendOrder(call);
-            if (op.StartsWith("Get") && op.EndsWith("Objects") && Records.ContainsKey(op.Substring(3, op.Length - 10)))
-                return Select(Records[op.Substring(3, op.Length - 10)], Arg(call, "filter"));
+            Type record;
+            if (op.StartsWith("Get") && op.EndsWith("Objects") && Records.TryGetValue(op.Substring(3, op.Length - 10), out record))
+                return Select(record, Arg(call, "filter"));
             throw new InvalidOperationException("Operation not served: " + op);
         }
 
@@ -127,7 +128,7 @@ namespace PosService
             {
                 int id = summary.col_ID;
                 if (id == 0) id = Insert(summary);
-                else Update(summary, id);
+                else Update(summary);
 
                 Dictionary<string, object> order = new Dictionary<string, object> { ["$id"] = id };
                 Execute("delete from OrderOption where OrderDetailID in (select ID from OrderDetail where OrderSummaryID=$id)", order);
@@ -214,13 +215,13 @@ namespace PosService
         /// <summary>
         /// Writes only the fields whose bFilter flag is set
         /// </summary>
-        static int Update(object record, int id)
+        static int Update(object record)
         {
             Type type = record.GetType();
             List<PropertyInfo> columns = Columns(type).Where(c => (bool)type.GetProperty("bFilter" + c.Name.Substring(4)).GetValue(record)).ToList();
             if (columns.Count == 0) return 0;
             Dictionary<string, object> values = columns.ToDictionary(c => "$" + c.Name, c => c.GetValue(record));
-            values["$ID"] = id;
+            values["$ID"] = type.GetProperty("col_ID").GetValue(record);
             return Execute("update " + type.Name + " set " + string.Join(",", columns.Select(c => c.Name.Substring(4) + "=$" + c.Name)) + " where ID=$ID", values);
         }
 
