@@ -510,8 +510,9 @@ namespace OpenRPOSMetro
             currentOrderSummary.bFilterTableNumber = true;
             currentOrderSummary.bFilterSubtotal = true;
             if (tbTable.Text.Trim() == "") tbTable.Text = "0";
-            // Convert.ToInt16 throws on non-numeric text or values outside the Int16 range; an
-            // empty box is first turned into "0".
+            // An empty box is first turned into "0"; non-numeric text or a value outside the Int16
+            // range is put back to the order's table number.
+            if (!Int16.TryParse(tbTable.Text.Trim(), out _)) tbTable.Text = currentOrderSummary.col_TableNumber.ToString();
             currentOrderSummary.col_TableNumber = Convert.ToInt16(tbTable.Text.Trim());
             currentOrderSummary.col_Subtotal = decCurrentTotal;
 
@@ -568,12 +569,15 @@ namespace OpenRPOSMetro
                 // update the same order.
                 if (currentOrderSummary.col_ID == 0)        // In case one hasn't been sent
                     currentOrderSummary.col_ID = iRetVal;   // Save the new order summary ID
+                bRetVal = true;
             }
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message);
-                // The retry prompt is not awaited, so this method returns true whether or not the
-                // send succeeded.
+                // The retry prompt is not awaited, so this method returns false at once and the
+                // caller stops; Send stays enabled for the unsent changes, and Try Again sends
+                // once more.
+                btnSend.IsEnabled = true;
                 promptNetworkErrorOnSend();
             }
             finally
@@ -582,7 +586,6 @@ namespace OpenRPOSMetro
                 // reassigned while the wait page is showing.
                 dialogPopup.IsOpen = false;
             }
-            bRetVal = true;
 
             return bRetVal;
         }
@@ -730,6 +733,7 @@ namespace OpenRPOSMetro
         private void btnTableUp_Click(object sender, RoutedEventArgs e)
         {
             if (tbTable.Text.Trim() == "") tbTable.Text = "0";
+            if (!Int16.TryParse(tbTable.Text.Trim(), out _)) tbTable.Text = currentOrderSummary.col_TableNumber.ToString();
             int iTableNumber = Convert.ToInt16(tbTable.Text.Trim());
             iTableNumber++;
             // The arrows keep the table number within 0–99. Typed text is not limited this way.
@@ -745,6 +749,7 @@ namespace OpenRPOSMetro
         private void btnTableDown_Click(object sender, RoutedEventArgs e)
         {
             if (tbTable.Text.Trim() == "") tbTable.Text = "0";
+            if (!Int16.TryParse(tbTable.Text.Trim(), out _)) tbTable.Text = currentOrderSummary.col_TableNumber.ToString();
             int iTableNumber = Convert.ToInt16(tbTable.Text.Trim());
             iTableNumber--;
             if (iTableNumber < 0) iTableNumber = 0;
@@ -792,9 +797,9 @@ namespace OpenRPOSMetro
         private async void btnClose_Click(object sender, RoutedEventArgs e)
         {
             // Pending changes are sent before the order is closed so the server has the final
-            // contents.
-            if (btnSend.IsEnabled)
-                await sendOrder();
+            // contents; a failed send leaves the order open and on screen.
+            if (btnSend.IsEnabled && !await sendOrder())
+                return;
             await closeCurrentOrder();
         }
 
@@ -807,9 +812,9 @@ namespace OpenRPOSMetro
         private async void btnNew_Click(object sender, RoutedEventArgs e)
         {
             // Sends pending changes, then clears the screen for a new order without closing the
-            // current one.
-            if (btnSend.IsEnabled)
-                await sendOrder();
+            // current one; a failed send leaves the order on screen.
+            if (btnSend.IsEnabled && !await sendOrder())
+                return;
             btnClose.IsEnabled = false;
             btnNew.IsEnabled = false;
             lvCurrentOrder.Items.Clear();
@@ -870,8 +875,13 @@ namespace OpenRPOSMetro
                 try
                 {
                     // Unsent changes to the order on screen are sent before it is replaced by the
-                    // selected order.
-                    if (btnSend.IsEnabled) await sendOrder();
+                    // selected order; a new order with no lines has nothing to send. A failed send
+                    // keeps the order on screen and in the combo box.
+                    if (btnSend.IsEnabled && (currentOrderSummary.col_ID > 0 || lvCurrentOrder.Items.Count > 0) && !await sendOrder())
+                    {
+                        cmbOpenOrders.SelectedIndex = orderSummaryIDList.IndexOf(currentOrderSummary.col_ID);
+                        return;
+                    }
 
                     WaitPage waitpage = new WaitPage();
                     waitpage.Width = Window.Current.Bounds.Width;
@@ -967,6 +977,9 @@ namespace OpenRPOSMetro
                 catch (Exception ex)
                 {
                     System.Diagnostics.Debug.WriteLine(ex.Message);
+                    // The cleared screen is a new order, so the next send can't overwrite the
+                    // order that failed to load, and Try Again passes the check above.
+                    currentOrderSummary = new OrderSummary();
                     promptNetworkErrorOnOpenOrdersSelectionChanged();
                 }
                 finally

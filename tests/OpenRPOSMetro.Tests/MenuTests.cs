@@ -99,6 +99,9 @@ namespace OpenRPOSMetro.Tests
             Assert.Equal("0", await Ui.Run(() => table.Text));
             await Ui.Run(() => { table.Text = " "; Ui.Press(up); });
             Assert.Equal("1", await Ui.Run(() => table.Text));
+            // Text that is no table number starts from the order's own, 0 for a new order
+            await Ui.Run(() => { table.Text = "abc"; Ui.Press(down); });
+            Assert.Equal("0", await Ui.Run(() => table.Text));
         }
     }
 }

@@ -75,6 +75,21 @@ namespace OpenRPOSMetro.Tests
         }
 
         [Fact]
+        public async Task SendPutsTextThatIsNoTableNumberBackToTheOrdersTable()
+        {
+            await Ui.SignIn("alice", "alice1");
+            await Ui.AddItem("Drinks", "Tea");
+            await SetTable("14");
+            await Ui.PressAndWait("btnSend");
+            await SetTable("99999");
+            Assert.True(await Ui.PressAndWait("btnSend"));
+
+            OrderSummary order = await NewestOrder();
+            Assert.Equal(14, order.col_TableNumber);
+            Assert.Equal("14", await Ui.Run(() => Ui.Find<TextBox>("tbTable").Text));
+        }
+
+        [Fact]
         public async Task ManagerSeesEveryOpenOrderAndOthersOnlyTheirOwn()
         {
             await Ui.SignIn("bob", "bob2");
@@ -126,6 +141,56 @@ namespace OpenRPOSMetro.Tests
         }
 
         [Fact]
+        public async Task ChoosingAnOpenOrderAfterNewSendsNoEmptyOrder()
+        {
+            await Ui.SignIn("alice", "alice1");
+            await Ui.AddItem("Drinks", "Tea");
+            await SetTable("35");
+            await Ui.PressAndWait("btnSend");
+            int sent = (await NewestOrder()).col_ID;
+            await Ui.Run(() => Ui.Press(Ui.Find<Button>("btnNew")));
+            // New's reset of the table number marks the empty order as changed
+            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.InPopups().Count == 0 && Ui.Find<Button>("btnSend").IsEnabled, "a new order");
+
+            await Ui.Run(() => Ui.Find<ComboBox>("cmbOpenOrders").SelectedIndex = Ui.Find<ComboBox>("cmbOpenOrders").Items.IndexOf("Alice - Table 35, # " + sent % 100));
+            await Ui.Until(() => Ui.Find<TextBox>("tbTable").Text == "35" && Ui.InPopups().Count == 0, "the order to load");
+            Assert.Equal(sent, (await NewestOrder()).col_ID);
+        }
+
+        [Fact]
+        public async Task AnOrderThatFailedToLoadIsNotOverwrittenByTheNextSend()
+        {
+            await Ui.SignIn("alice", "alice1");
+            await Ui.AddItem("Drinks", "Tea");
+            await SetTable("37");
+            await Ui.Run(() => Ui.Press(Ui.Find<Button>("btnNew")));
+            // New's reset of the table number marks the empty order as changed
+            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.InPopups().Count == 0 && Ui.Find<Button>("btnSend").IsEnabled, "a new order");
+            int chosen = (await NewestOrder()).col_ID;
+            await Ui.AddItem("Drinks", "Coffee");
+            await Ui.PressAndWait("btnSend");
+            OrderSummary shown = await NewestOrder();
+
+            app.StopService();
+            try
+            {
+                await Ui.Run(() => Ui.Find<ComboBox>("cmbOpenOrders").SelectedIndex = Ui.Find<ComboBox>("cmbOpenOrders").Items.IndexOf("Alice - Table 37, # " + chosen % 100));
+                await Ui.Until(() => Ui.PopupButton("Close") != null, "the network error");
+            }
+            finally
+            {
+                app.StartService();
+            }
+            await Ui.Run(() => Ui.Press(Ui.PopupButton("Close")));
+            await Ui.Until(() => Ui.InPopups().Count == 0, "the error to close");
+            await Ui.AddItem("Drinks", "Tea");
+            await Ui.PressAndWait("btnSend");
+
+            Assert.Equal(new[] { 4 }, await ItemsOf(shown));
+            Assert.Equal(new[] { 5 }, await ItemsOf(await NewestOrder()));
+        }
+
+        [Fact]
         public async Task CloseSendsPendingChangesClosesTheOrderAndResetsTheScreen()
         {
             await Ui.SignIn("alice", "alice1");
@@ -157,6 +222,33 @@ namespace OpenRPOSMetro.Tests
             Assert.Equal(new[] { 5 }, await ItemsOf(kept));
             await Ui.Until(() => Ui.Find<ComboBox>("cmbOpenOrders").Items.Contains("Alice - Table 51, # " + kept.col_ID % 100), "the order in the list");
             Assert.Equal("0", await Ui.Run(() => Ui.Find<TextBox>("tbTable").Text));
+        }
+
+        [Fact]
+        public async Task NewKeepsTheOrderAndItsChangesWhenItsSendFails()
+        {
+            await Ui.SignIn("alice", "alice1");
+            await Ui.AddItem("Drinks", "Coffee");
+            await SetTable("52");
+            app.StopService();
+            try
+            {
+                await Ui.Run(() => Ui.Press(Ui.Find<Button>("btnNew")));
+                await Ui.Until(() => Ui.PopupButton("Try Again") != null && !Ui.InPopups().OfType<WaitPage>().Any(), "the network error");
+                Assert.Equal(new[] { "Coffee|" + Ui.N(2.00m) }, await Ui.OrderLines());
+            }
+            finally
+            {
+                app.StartService();
+            }
+            await Ui.Run(() => Ui.Press(Ui.PopupButton("Close")));
+            await Ui.Until(() => Ui.InPopups().Count == 0, "the error to close");
+            await Ui.Run(() => Ui.Press(Ui.Find<Button>("btnNew")));
+            await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.InPopups().Count == 0, "a new order");
+
+            OrderSummary sent = await NewestOrder();
+            Assert.Equal(52, sent.col_TableNumber);
+            Assert.Equal(new[] { 4 }, await ItemsOf(sent));
         }
 
         [Fact]
