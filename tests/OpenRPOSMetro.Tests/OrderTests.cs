@@ -42,6 +42,18 @@ namespace OpenRPOSMetro.Tests
             return Ui.Run(() => Ui.Find<ComboBox>("cmbOpenOrders").Items.Cast<string>().ToList());
         }
 
+        /// <summary>
+        /// Chooses an entry of the open orders combo box, as a user's pick does
+        /// </summary>
+        static Task ChooseOpenOrder(string entry)
+        {
+            return Ui.Run(() =>
+            {
+                ComboBox orders = Ui.Find<ComboBox>("cmbOpenOrders");
+                orders.SelectedIndex = orders.Items.IndexOf(entry);
+            });
+        }
+
         [Fact]
         public async Task FirstSendCreatesTheOrderAndLaterSendsUpdateIt()
         {
@@ -126,11 +138,7 @@ namespace OpenRPOSMetro.Tests
             await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.Find<TextBox>("tbTable").Text == "0", "a new order");
 
             await Ui.AddItem("Drinks", "Coffee");
-            await Ui.Run(() =>
-            {
-                ComboBox orders = Ui.Find<ComboBox>("cmbOpenOrders");
-                orders.SelectedIndex = orders.Items.IndexOf("Alice - Table 31, # " + reopened % 100);
-            });
+            await ChooseOpenOrder("Alice - Table 31, # " + reopened % 100);
             await Ui.Until(() => Ui.Find<TextBox>("tbTable").Text == "31" && Ui.InPopups().Count == 0, "the order to load");
 
             Assert.Equal(new[] { "Burger|" + Ui.N(8.50m), "  Medium|", "  Bacon|" + Ui.N(1.50m) }, await Ui.OrderLines());
@@ -152,7 +160,7 @@ namespace OpenRPOSMetro.Tests
             // New's reset of the table number marks the empty order as changed
             await Ui.Until(() => Ui.Find<ListView>("lvCurrentOrder").Items.Count == 0 && Ui.InPopups().Count == 0 && Ui.Find<Button>("btnSend").IsEnabled, "a new order");
 
-            await Ui.Run(() => Ui.Find<ComboBox>("cmbOpenOrders").SelectedIndex = Ui.Find<ComboBox>("cmbOpenOrders").Items.IndexOf("Alice - Table 35, # " + sent % 100));
+            await ChooseOpenOrder("Alice - Table 35, # " + sent % 100);
             await Ui.Until(() => Ui.Find<TextBox>("tbTable").Text == "35" && Ui.InPopups().Count == 0, "the order to load");
             Assert.Equal(sent, (await NewestOrder()).col_ID);
         }
@@ -174,7 +182,7 @@ namespace OpenRPOSMetro.Tests
             app.StopService();
             try
             {
-                await Ui.Run(() => Ui.Find<ComboBox>("cmbOpenOrders").SelectedIndex = Ui.Find<ComboBox>("cmbOpenOrders").Items.IndexOf("Alice - Table 37, # " + chosen % 100));
+                await ChooseOpenOrder("Alice - Table 37, # " + chosen % 100);
                 await Ui.Until(() => Ui.PopupButton("Close") != null, "the network error");
             }
             finally
