@@ -1,5 +1,4 @@
 namespace OpenRPOSMetro.ServiceReferenceOpenRPOS {
-        #pragma warning restore 1591
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
