@@ -87,28 +87,26 @@ namespace OpenRPOSMetro
                     // Lays items out in a near-square grid. For example, 10 items give 3 (floor of
                     // the square root), then 10/3 = 3, raised to 4 below because 3×3 < 10. So
                     // there are 3 buttons across and 4 rows down.
-                    int iRowCount = (int)Math.Sqrt(iMenuItemCount);
-                    int iColCount = iMenuItemCount / iRowCount;
-                    int iRowIndex = 0;
+                    int iColCount = (int)Math.Sqrt(iMenuItemCount);
+                    int iRowCount = iMenuItemCount / iColCount;
                     int iColIndex = 0;
+                    int iRowIndex = 0;
                     int iItemIndex = 0;
 
                     //// Making sure there are enough grids
-                    iColCount = (iMenuItemCount > (iRowCount * iColCount)) ? iColCount + 1 : iColCount;
+                    iRowCount = (iMenuItemCount > (iColCount * iRowCount)) ? iRowCount + 1 : iRowCount;
 
                     // Total x width divided by number of columns gives the width of each button
                     // Plus the required margin for each button
-                    double dItemWidth = dWidth / iRowCount - colLeftMargin.Width.Value;
-                    double dItemHeight = dHeight / iColCount - colRightMargin.Width.Value;
+                    double dItemWidth = dWidth / iColCount - colLeftMargin.Width.Value;
+                    double dItemHeight = dHeight / iRowCount - colRightMargin.Width.Value;
 
                     // Loop through all menu items, create product buttons for them accordingly
                     foreach (MenuItem mi in Globals.MenuItemRecords.Where(x => x.col_MenuCategoryID == mc.col_ID))
                     {
                         Button itemButton = new Button();
-                        // Despite the names, iRowIndex is the horizontal position (0 to
-                        // iRowCount−1) and iColIndex is the vertical position.
-                        iRowIndex = iItemIndex % iRowCount;
-                        iColIndex = iItemIndex / iRowCount;
+                        iColIndex = iItemIndex % iColCount;
+                        iRowIndex = iItemIndex / iColCount;
 
                         TextBlock tblkItemName = new TextBlock();
                         tblkItemName.TextWrapping = TextWrapping.Wrap;
@@ -118,8 +116,8 @@ namespace OpenRPOSMetro
 
                         // Each button is placed with a left/top margin inside one grid cell,
                         // rather than using grid rows and columns.
-                        itemButton.Margin = new Thickness(iRowIndex * dItemWidth + (iRowIndex + 1) * colLeftMargin.Width.Value + (colLeftMargin.Width.Value / iRowCount) + 1, 
-                                                          iColIndex * dItemHeight  + (iColIndex + 1) * rowTopMargin.Height.Value, 0, 0);                        itemButton.Width = dItemWidth;
+                        itemButton.Margin = new Thickness(iColIndex * dItemWidth + (iColIndex + 1) * colLeftMargin.Width.Value + (colLeftMargin.Width.Value / iColCount) + 1, 
+                                                          iRowIndex * dItemHeight  + (iRowIndex + 1) * rowTopMargin.Height.Value, 0, 0);                        itemButton.Width = dItemWidth;
                         itemButton.Height = dItemHeight ;
                         itemButton.HorizontalAlignment = HorizontalAlignment.Left;
                         itemButton.VerticalAlignment = VerticalAlignment.Top;
