@@ -68,7 +68,7 @@ namespace OpenRPOSMetro
                 // Nav button
                 Button navButton = new Button();
                 // Disable only the first button
-                navButton.IsEnabled = (iIndex == 0) ? false : true;
+                navButton.IsEnabled = iIndex != 0;
                 // The post-increment moves each next button one button width to the right.
                 navButton.Margin = new Thickness(colLeftMargin.Width.Value + dNavButtonWidth * iIndex++, rowTopMargin.Height.Value, 0, 0);
                 navButton.Width = dNavButtonWidth;
@@ -191,7 +191,6 @@ namespace OpenRPOSMetro
                 // Dialog_CloseRequested can continue with the rest.
                 currentMenuItemOptionGroup = Globals.MenuItemOptionGroupRecords.Where(x => x.col_MenuItemID == iCurrentMenuItemID).ElementAt(iCurrentOptionGroupIndex++);
                 orderData.Options = new List<OrderData>();
-                orderData.Options.Clear();
                 currentOrderData = orderData;
                 createOptionGroupDialog();
             }
@@ -233,7 +232,7 @@ namespace OpenRPOSMetro
             dialog.Width = Window.Current.Bounds.Width;
             dialog.Height = Window.Current.Bounds.Height;
 
-            Dictionary<string, int> dictOptionItems = new Dictionary<string, int>();
+            Dictionary<string, int> dictOptionItemIDs = new Dictionary<string, int>();
 
             // Create radio buttons depending on what option group this is.
             OptionGroup optionGroup = Globals.OptionGroupRecords.Where(x => x.col_ID == currentMenuItemOptionGroup.col_OptionGroupID).First();
@@ -249,7 +248,7 @@ namespace OpenRPOSMetro
                     MenuItem item = Globals.MenuItemRecords.Where(x => x.col_ID == mo.col_MenuItemID).First();
                     // Add throws if two options in the group share a full name, because names are
                     // the keys.
-                    dictOptionItems.Add(item.col_FullName, item.col_ID);
+                    dictOptionItemIDs.Add(item.col_FullName, item.col_ID);
                     this.dictOptionItems.Add(item.col_FullName, item);
                 }
             }
@@ -257,7 +256,7 @@ namespace OpenRPOSMetro
             // Sort list before enumerating
             // We use dictionary because radio button usually have no Tag
             // We need to ID to correlate with one in the dictionary
-            var itemKeys = dictOptionItems.Keys.ToList();
+            var itemKeys = dictOptionItemIDs.Keys.ToList();
             itemKeys.Sort();
 
             int i = 0;
@@ -303,7 +302,7 @@ namespace OpenRPOSMetro
             dialog.innerDialog.Width = 380;
 
             // Allocate dialog height based on the number of item and page width to accomodate text
-            dialog.innerDialog.Height = i * 2 * (optionGroup.col_Exclusive ? 30 : 30) + 140;
+            dialog.innerDialog.Height = i * 2 * 30 + 140;
             currentOptionDialog = dialog;
             dialog.CloseRequested += Dialog_CloseRequested;
 
@@ -519,7 +518,6 @@ namespace OpenRPOSMetro
             Globals.OrderDetailRecords = new System.Collections.ObjectModel.ObservableCollection<OrderDetail>();
             Globals.OrderOptionRecords = new System.Collections.ObjectModel.ObservableCollection<OrderOption>();
 
-            iOrderDetailID = 0;
             foreach (OrderData orderData in lvCurrentOrder.Items)
             {
                 // Options are skipped at top level because each one is sent under its parent's
@@ -594,8 +592,6 @@ namespace OpenRPOSMetro
         /// <returns></returns>
         private async Task<bool> closeCurrentOrder()
         {
-            bool bRetVal = false;
-            int iRetVal;
             btnClose.IsEnabled = false;     // Don't want another press when current one is already in progress
             btnNew.IsEnabled = false;
 
@@ -610,7 +606,7 @@ namespace OpenRPOSMetro
 
             try
             {
-                iRetVal = await Globals.client.UpdateOrderSummaryObjectAsync(Globals.token, currentOrderSummary);
+                await Globals.client.UpdateOrderSummaryObjectAsync(Globals.token, currentOrderSummary);
                 // The screen is reset only after the server accepts the close, so a failed close
                 // leaves the order on screen for retry.
                 lvCurrentOrder.Items.Clear();
@@ -633,8 +629,7 @@ namespace OpenRPOSMetro
                 promptNetworkErrorOnClose();
             }
 
-            bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         /// <summary>
@@ -643,7 +638,6 @@ namespace OpenRPOSMetro
         /// <returns></returns>
         public async Task<bool> getOpenOrders()
         {
-            bool bRetVal = false;
             string search;
 
             try
@@ -680,17 +674,15 @@ namespace OpenRPOSMetro
                 System.Diagnostics.Debug.WriteLine(e.Message);
                 promptNetworkErrorOnGetOpenOrders();
             }
-            bRetVal = true;
-            return bRetVal;
+            return true;
         }
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
             // Remove collection first
             orderDataList.Clear();
-            foreach (object obj in lvCurrentOrder.SelectedItems)
+            foreach (OrderData orderData in lvCurrentOrder.SelectedItems)
             {
-                OrderData orderData = (OrderData)obj;
                 // Exclusive options are skipped; a selected line item brings its options along in
                 // the loop below.
                 if (!orderData.Exclusive)        // options can have parents as options so the next check isn't completely accurate
@@ -699,12 +691,11 @@ namespace OpenRPOSMetro
 
             foreach (OrderData od in orderDataList)
             {
-                OrderData parentOrderData = od;
-                if (parentOrderData.Options != null)
+                if (od.Options != null)
                 {
                     // The line item's options are removed from the list view first, so none are
                     // left without a parent.
-                    foreach (OrderData orderDataChild in parentOrderData.Options)
+                    foreach (OrderData orderDataChild in od.Options)
                     {
                         lvCurrentOrder.Items.Remove(orderDataChild);
                     }
@@ -713,9 +704,9 @@ namespace OpenRPOSMetro
                 {
                     // A selected non-exclusive option is also unlinked from its parent, so the
                     // next send does not send it again.
-                    if (parentOrderData.Parent != null)
-                        parentOrderData.Parent.Options.Remove(parentOrderData);
-                    lvCurrentOrder.Items.Remove(parentOrderData);
+                    if (od.Parent != null)
+                        od.Parent.Options.Remove(od);
+                    lvCurrentOrder.Items.Remove(od);
                 }
             }
             lvCurrentOrder.SelectedItems.Clear();
