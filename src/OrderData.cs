@@ -28,18 +28,18 @@ namespace OpenRPOSMetro
             get { return _sDisplayPrice; }
             set { _sDisplayPrice = value; }
         }
-        private decimal _iPrice;
+        private decimal _decPrice;
         public decimal Price
         {
-            get { return _iPrice; }
-            set { _iPrice = value; }
+            get { return _decPrice; }
+            set { _decPrice = value; }
         }
 
-        private bool _aExclusive;
+        private bool _bExclusive;
         public bool Exclusive
         {
-            get { return _aExclusive; }
-            set { _aExclusive = value; }
+            get { return _bExclusive; }
+            set { _bExclusive = value; }
         }
 
         /// <summary>
