@@ -44,7 +44,7 @@ namespace OpenRPOSMetro
                 if (Globals.token > 0)
                 {
                     // Load a few key items
-                    if ((!Globals.initialized))
+                    if (!Globals.initialized)
                     {
                         Globals.MenuCategoryRecords = await Globals.client.GetMenuCategoryObjectsAsync(Globals.token, "Active=1 and Visible=1 order by Precedence");
                         Globals.MenuItemRecords = await Globals.client.GetMenuItemObjectsAsync(Globals.token, "Active=1 and Enabled=1 order by FullName");
